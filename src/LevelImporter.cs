@@ -7,6 +7,7 @@ using System.Xaml;
 using System.Windows.Controls;
 using System.Windows.Shapes;
 using System.Windows;
+using Rectangle = System.Windows.Shapes.Rectangle;
 
 namespace AngryPig.Pipeline
 {
