@@ -46,23 +46,23 @@ namespace AngryPig.Pipeline
             // Ellipses take a material from only the first four colours and a character type from
             // the bird and pig colours. An ellipse whose fill matches neither set gets
             // Materials.Normal and default(CHARACTER_TYPE), so it is not skipped.
-            level.COs = ((Canvas)canvas.Children[0]).Children.OfType<Ellipse>().Select(rc => new CircleObject()
+            level.COs = ((Canvas)canvas.Children[0]).Children.OfType<Ellipse>().Select(ellipse => new CircleObject()
             {
-                LeftTopPoint = new Vector2((float)Canvas.GetLeft(rc), (float)Canvas.GetTop(rc)),
-                Size = new Vector2((float)(rc.Width), (float)(rc.Height)),
+                LeftTopPoint = new Vector2((float)Canvas.GetLeft(ellipse), (float)Canvas.GetTop(ellipse)),
+                Size = new Vector2((float)(ellipse.Width), (float)(ellipse.Height)),
                 
-                Material = rc.Fill.ToString() == ColorIDs.wood_color? Materials.Wood:
-                            rc.Fill.ToString() == ColorIDs.crystal_color ? Materials.Crystal :
-                            rc.Fill.ToString() == ColorIDs.stone_color ? Materials.heavy_stone :
-                            rc.Fill.ToString() == ColorIDs.ground_stone_color ? Materials.Stone : Materials.Normal,
-                Type =  rc.Fill.ToString() == ColorIDs.red_bird_color?CHARACTER_TYPE.red:
-                        rc.Fill.ToString() == ColorIDs.yellow_bird_color ? CHARACTER_TYPE.yellow:
-                        rc.Fill.ToString() == ColorIDs.black_bird_color ? CHARACTER_TYPE.black:
-                        rc.Fill.ToString() == ColorIDs.azure_bird_color ? CHARACTER_TYPE.azure:
-                        rc.Fill.ToString() == ColorIDs.small_pig_color ? CHARACTER_TYPE.small_pig:
-                        rc.Fill.ToString() == ColorIDs.medium_pig_color ? CHARACTER_TYPE.medium_pig:
-                        rc.Fill.ToString() == ColorIDs.big_pig_color ? CHARACTER_TYPE.big_pig : default(CHARACTER_TYPE),
-                Color = rc.Fill.ToString()
+                Material = ellipse.Fill.ToString() == ColorIDs.wood_color? Materials.Wood:
+                            ellipse.Fill.ToString() == ColorIDs.crystal_color ? Materials.Crystal :
+                            ellipse.Fill.ToString() == ColorIDs.stone_color ? Materials.heavy_stone :
+                            ellipse.Fill.ToString() == ColorIDs.ground_stone_color ? Materials.Stone : Materials.Normal,
+                Type =  ellipse.Fill.ToString() == ColorIDs.red_bird_color?CHARACTER_TYPE.red:
+                        ellipse.Fill.ToString() == ColorIDs.yellow_bird_color ? CHARACTER_TYPE.yellow:
+                        ellipse.Fill.ToString() == ColorIDs.black_bird_color ? CHARACTER_TYPE.black:
+                        ellipse.Fill.ToString() == ColorIDs.azure_bird_color ? CHARACTER_TYPE.azure:
+                        ellipse.Fill.ToString() == ColorIDs.small_pig_color ? CHARACTER_TYPE.small_pig:
+                        ellipse.Fill.ToString() == ColorIDs.medium_pig_color ? CHARACTER_TYPE.medium_pig:
+                        ellipse.Fill.ToString() == ColorIDs.big_pig_color ? CHARACTER_TYPE.big_pig : default(CHARACTER_TYPE),
+                Color = ellipse.Fill.ToString()
             }).ToArray();
 
             return level;
